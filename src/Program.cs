@@ -10,6 +10,9 @@ namespace LORVINOR
     /// </summary>
     public static class Program
     {
+        // Set by Cancel: Application.Exit() does not stop an Application.Run that starts after it.
+        static bool cancelled;
+
         [STAThread]
         public static void Main(string[] args)
         {
@@ -43,6 +46,10 @@ namespace LORVINOR
             // Closed before Application.Run so the wait window never stays up behind the main
             // window.
             Globals.LoadingForm.Close();
+            if (cancelled)
+            {
+                return;
+            }
 
             try
             {
@@ -62,6 +69,7 @@ namespace LORVINOR
         {
             // Cancel can only take effect when messages are processed; collection itself is not
             // interrupted.
+            cancelled = true;
             Application.Exit();
         }
 
