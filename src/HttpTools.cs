@@ -36,6 +36,11 @@ namespace LORVINOR
             {
                 Globals.LogPrivate("Exception caught: " + e);
             }
+            finally
+            {
+                // An open response holds its connection, so later checks of the host would wait.
+                response?.Close();
+            }
             // 0 means no HTTP response was obtained at all, e.g. a refused connection or a
             // timeout.
             return 0;
@@ -86,8 +91,10 @@ namespace LORVINOR
                     return "";
                 }
 
-                var reader = new StreamReader(responseStream);
-                return reader.ReadToEnd();
+                using (var reader = new StreamReader(responseStream))
+                {
+                    return reader.ReadToEnd();
+                }
             }
             catch (Exception e)
             {
@@ -143,13 +150,14 @@ namespace LORVINOR
                 // can't change afterwards.
                 request.Method = "POST";
                 Stream rs = request.GetRequestStream();
-                string stringData = bound + "\r\n";
+                // Each part starts with the delimiter, and the closing delimiter follows the last
+                // one.
+                string stringData = "";
 
                 foreach (var entry in nameValuePairs)
                 {
-                    stringData += "Content-Disposition: form-data; name=\"" + entry.Key + "\"\r\n\r\n"
+                    stringData += bound + "\r\nContent-Disposition: form-data; name=\"" + entry.Key + "\"\r\n\r\n"
                         + entry.Value + "\r\n";
-                    stringData += bound + "\r\n";
                 }
                 // All text fields are written first, in dictionary order, before any file part.
                 var postBytes = Encoding.UTF8.GetBytes(stringData);
@@ -161,7 +169,7 @@ namespace LORVINOR
                     var key = entry.Key;
                     var fileName = Path.GetFileName(filePath);
 
-                    stringData = "Content-Disposition: form-data; name=\"" + key + "\"; filename=\"" + fileName + "\"\r\n";
+                    stringData = bound + "\r\nContent-Disposition: form-data; name=\"" + key + "\"; filename=\"" + fileName + "\"\r\n";
                     stringData += "Content-Type: image/jpg\r\n\r\n";
 
                     postBytes = Encoding.UTF8.GetBytes(stringData);
@@ -175,10 +183,13 @@ namespace LORVINOR
                         fileBytes = reader.ReadBytes((int)reader.BaseStream.Length);
                     }
                     rs.Write(fileBytes, 0, fileBytes.Length);
-                    stringData = "\r\n" + bound;
+                    stringData = "\r\n";
                     postBytes = Encoding.UTF8.GetBytes(stringData);
                     rs.Write(postBytes, 0, postBytes.Length);
                 }
+                postBytes = Encoding.UTF8.GetBytes(bound + "--\r\n");
+                rs.Write(postBytes, 0, postBytes.Length);
+                rs.Close();
 
                 var postResponse = request.GetResponse();
                 var postResponseStream = postResponse.GetResponseStream();
@@ -217,14 +228,14 @@ namespace LORVINOR
                 request.ContentType = "multipart/form-data; boundary=" + bound;
                 bound = "--" + bound;
                 request.Method = "POST";
-                string rs = bound + "\r\n";
+                string rs = "";
 
                 foreach (var entry in nameValuePairs)
                 {
-                    rs += "Content-Disposition: form-data; name=\"" + entry.Key + "\"\r\n\r\n"
+                    rs += bound + "\r\nContent-Disposition: form-data; name=\"" + entry.Key + "\"\r\n\r\n"
                                              + entry.Value + "\r\n";
-                    rs += bound + "\r\n";
                 }
+                rs += bound + "--\r\n";
                 
                 var postBytes = Encoding.UTF8.GetBytes(rs);
                 // ContentLength must be set before GetRequestStream. The using block closes the

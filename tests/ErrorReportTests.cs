@@ -16,7 +16,8 @@ namespace RouterDetector.Tests
 
                 Assert.Contains("multipart/form-data", server.Received);
                 Assert.Contains("name=\"AppName\"\r\n\r\nRouterDetector\r\n", server.Received);
-                Assert.Contains("name=\"Exception\"\r\n\r\nException caught: boom\r\n", server.Received);
+                var bound = "--" + server.Received.Split('\n')[0].Split('=')[1];
+                Assert.EndsWith("name=\"Exception\"\r\n\r\nException caught: boom\r\n" + bound + "--\r\n", server.Received);
             }
         }
     }

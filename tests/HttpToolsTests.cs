@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Threading.Tasks;
 using LORVINOR;
 using Xunit;
 
@@ -23,6 +24,22 @@ namespace RouterDetector.Tests
             using (var server = new Loopback(302, location: "http://127.0.0.1:" + Loopback.FreePort() + "/"))
             {
                 Assert.Equal(302, HttpTools.GetHttpStatusCode(server.Url, false));
+            }
+        }
+
+        [Fact]
+        public void RepeatedChecksOfOneHostDoNotHang()
+        {
+            using (var server = new Loopback(body: "page"))
+            {
+                var checks = Task.Run(() =>
+                {
+                    for (int i = 0; i < 4; i++)
+                    {
+                        Assert.Equal(200, HttpTools.GetHttpStatusCode(server.Url, true));
+                    }
+                });
+                Assert.True(checks.Wait(20000));
             }
         }
 
@@ -100,15 +117,19 @@ namespace RouterDetector.Tests
         {
             var path = Path.Combine(Path.GetTempPath(), "photo.jpg");
             File.WriteAllText(path, "file bytes");
+            var secondPath = Path.Combine(Path.GetTempPath(), "scan.jpg");
+            File.WriteAllText(secondPath, "more bytes");
             using (var server = new Loopback(body: "OK"))
             {
                 var fields = new Dictionary<string, string> { { "first", "one" }, { "second", "two" } };
-                Assert.Equal("OK", HttpTools.HttpPost(server.Url, fields, new Dictionary<string, string> { { "upload", path } }));
+                Assert.Equal("OK", HttpTools.HttpPost(server.Url, fields, new Dictionary<string, string> { { "upload", path }, { "scan", secondPath } }));
+                var bound = "--" + server.Received.Split('\n')[0].Split('=')[1];
 
                 Assert.Contains("multipart/form-data; boundary=", server.Received);
                 Assert.Contains("name=\"first\"\r\n\r\none\r\n", server.Received);
                 Assert.Contains("name=\"second\"\r\n\r\ntwo\r\n", server.Received);
-                Assert.Contains("name=\"upload\"; filename=\"photo.jpg\"\r\nContent-Type: image/jpg\r\n\r\nfile bytes\r\n", server.Received);
+                Assert.Contains("name=\"upload\"; filename=\"photo.jpg\"\r\nContent-Type: image/jpg\r\n\r\nfile bytes\r\n" + bound + "\r\nContent-Disposition: form-data; name=\"scan\"", server.Received);
+                Assert.EndsWith("more bytes\r\n" + bound + "--\r\n", server.Received);
             }
         }
     }

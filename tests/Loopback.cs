@@ -7,7 +7,8 @@ using System.Text;
 namespace RouterDetector.Tests
 {
     /// <summary>
-    /// An HttpListener on a free loopback port that answers one request and keeps what it received.
+    /// An HttpListener on a free loopback port that answers each request alike and keeps what the last
+    /// one carried.
     /// </summary>
     sealed class Loopback : IDisposable
     {
@@ -20,9 +21,15 @@ namespace RouterDetector.Tests
         {
             listener.Prefixes.Add(Url);
             listener.Start();
+            Answer(status, body, location);
+        }
+
+        void Answer(int status, string body, string location)
+        {
             listener.GetContextAsync().ContinueWith(task =>
             {
                 var context = task.Result;
+                Answer(status, body, location);
                 Authorization = context.Request.Headers["Authorization"];
                 Received = context.Request.ContentType + "\n" + new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
                 context.Response.StatusCode = status;
