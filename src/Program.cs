@@ -27,7 +27,7 @@ namespace LORVINOR
             Globals.LoadingForm.SetHelp1Text(@"Many wireless access points have a router in them.");
             Globals.LoadingForm.SetHelp2Text(@"Having more than 1 router on your home network is generally not a good idea.");
             Globals.LoadingForm.OkButtonVisibility(false);
-            Globals.LoadingForm.SetHandlers(new EventHandler(LoadingFormOkHandler), new EventHandler(LoadingFormCancelHanldler));
+            Globals.LoadingForm.SetHandlers(new EventHandler(LoadingFormOkHandler), new EventHandler(LoadingFormCancelHandler));
             // Shown modelessly with no message loop running yet, so it only paints while the calls
             // below let it.
             Globals.LoadingForm.Show();
@@ -65,7 +65,7 @@ namespace LORVINOR
         {
         }
 
-        static void LoadingFormCancelHanldler(object sender, EventArgs e)
+        static void LoadingFormCancelHandler(object sender, EventArgs e)
         {
             // Cancel can only take effect when messages are processed; collection itself is not
             // interrupted.
