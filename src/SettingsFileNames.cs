@@ -23,7 +23,7 @@ namespace LORVINOR
         public const string FindPasswordUsernames = "findpassword-usernames.txt";
         public const string FindPasswordState = "find-password-state.xml";
         public const string MacOui = "mac.csv";
-        public const string PingSweepOutpu = "pingsweep-output.log";
+        public const string PingSweepOutput = "pingsweep-output.log";
         public const string RouterDetectorKeywords = "router-detector-keywords.txt";
         public const string RouterDetectorResults = "router-detector-results.log";
     }
