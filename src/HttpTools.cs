@@ -10,8 +10,7 @@ namespace LORVINOR
     {
         public static int GetHttpStatusCode(string url, bool allowAutoRedirect)
         {
-            var ub = new UriBuilder(url);
-            var uri = ub.Uri;
+            var uri = new UriBuilder(url).Uri;
             HttpWebResponse response = null;
             try
             {
@@ -130,10 +129,9 @@ namespace LORVINOR
         {
             try
             {
-                var guid = Guid.NewGuid();
                 // A fresh GUID on each call keeps the boundary from turning up inside field values
                 // or file bytes.
-                var bound = "B0unD-Ary-" + guid;
+                var bound = "B0unD-Ary-" + Guid.NewGuid();
                 var request = WebRequest.Create(url);
 
                 if (!String.IsNullOrEmpty(userName) || !String.IsNullOrEmpty(passWord))
@@ -214,8 +212,7 @@ namespace LORVINOR
         {
             try
             {
-                var guid = Guid.NewGuid();
-                var bound = "B0unD-Ary-" + guid;
+                var bound = "B0unD-Ary-" + Guid.NewGuid();
                 var request = WebRequest.Create(url);
               
                 if (!String.IsNullOrEmpty(userName) || !String.IsNullOrEmpty(passWord))
