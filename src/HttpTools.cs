@@ -193,8 +193,8 @@ namespace LORVINOR
                 var postResponseStream = postResponse.GetResponseStream();
                 if (postResponseStream != null)
                 {
-                    var respStream = new StreamReader(postResponseStream);
-                    string result = respStream.ReadToEnd();
+                    var reader = new StreamReader(postResponseStream);
+                    string result = reader.ReadToEnd();
                     postResponse.Close();
                     return result;
                 }
@@ -225,16 +225,16 @@ namespace LORVINOR
                 request.ContentType = "multipart/form-data; boundary=" + bound;
                 bound = "--" + bound;
                 request.Method = "POST";
-                string rs = "";
+                string stringData = "";
 
                 foreach (var entry in nameValuePairs)
                 {
-                    rs += bound + "\r\nContent-Disposition: form-data; name=\"" + entry.Key + "\"\r\n\r\n"
+                    stringData += bound + "\r\nContent-Disposition: form-data; name=\"" + entry.Key + "\"\r\n\r\n"
                                              + entry.Value + "\r\n";
                 }
-                rs += bound + "--\r\n";
+                stringData += bound + "--\r\n";
                 
-                var postBytes = Encoding.UTF8.GetBytes(rs);
+                var postBytes = Encoding.UTF8.GetBytes(stringData);
                 // ContentLength must be set before GetRequestStream. The using block closes the
                 // stream so the body is complete before GetResponse.
                 request.ContentLength = postBytes.Length;
